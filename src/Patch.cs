@@ -16,7 +16,7 @@ static class Inject_HoldToClick
 }
 
 [HarmonyPatch(typeof(PUI_SkipText), "UpdateSkipTimer")]
-static class Inject_HoldToClick2
+static class Inject_InstantSkip
 {
     static void Prefix(PUI_SkipText __instance)
     {
